@@ -28,7 +28,7 @@ public class LoseScript : MonoBehaviour
             resetCounter();
             ShowOptions options = new ShowOptions();
             options.pause = true;
-            options.resultCallback = delegate (ShowResult ShowResult)
+            options.resultCallback = delegate (ShowResult result)
             {
                // Runs for every result, finished, skipped or failed, so the player always returns
                // to the first level.
